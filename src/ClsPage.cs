@@ -25,6 +25,13 @@ namespace NewspaperTitlingVerifyTool
         public string Titler = "";
 	}
 
+	enum EPageMode
+	{
+		None,
+		Processing,
+		Find
+	}
+
 	/// <summary>
 	/// Holds the page being worked on, its list of ads and the index of the current ad. Public
 	/// properties mirror the current ad so the form reads them without touching the list.

@@ -145,7 +145,7 @@ namespace NewspaperTitlingVerifyTool
                     e.Cancel = true;
                     return;
                 }
-                if ((_clsPage != null) && (_clsPage.PageMode != PageModes.Unlocked))
+                if ((_clsPage != null) && (_clsPage.PageMode != EPageMode.None))
                 {
                     var s = (_clsPage.AnyChangesToSave()) ? "You are currently processing an ad with unsaved changes. Are you sure you want to close the tool and cancel them all?" : "You are currently processing an ad. Are you sure you want to close the tool?";
                     DialogResult result = MessageBox.Show(s, "Confirm Shutdown", MessageBoxButtons.YesNo);
@@ -159,7 +159,7 @@ namespace NewspaperTitlingVerifyTool
                 if (_user.LoggedIn)
                 {
                     int total_seconds;
-                    if ((_clsPage != null) && (_clsPage.PageMode != PageModes.Unlocked))
+                    if ((_clsPage != null) && (_clsPage.PageMode != EPageMode.None))
                     {
                         var page_seconds = _m_timer.StopPageTiming();
                         _clsPage.CancelProcessingAd(page_seconds);
