@@ -313,6 +313,8 @@ namespace NewspaperTitlingVerifyTool
                         {
                             // If the title was changed (account_id1 > 0) then update the tool strip information
                             SetToolStripText();
+                            // The re-lock disposed the crop shown so far, so its new crop is shown.
+                            pictureBox1.Image = _clsPage.AdBitmap;
                             // Zero seconds are sent, because the time for this ad was already
                             // reported by the ProcessAd call above.
                             _clsPage.CancelProcessingAd(0); // unlock the page
