@@ -78,7 +78,7 @@ namespace NewspaperTitlingVerifyTool
 				return false;
 			}
 
-			return Compare(this, v2) == 0;
+			return _versionParts.Count == v2._versionParts.Count && Compare(this, v2) == 0;
 		}
 
 		public static bool operator ==(ClsVersionNumber v1, ClsVersionNumber v2)
@@ -92,7 +92,7 @@ namespace NewspaperTitlingVerifyTool
 				return false;
 			}
 
-			return Compare(v1, v2) == 0;
+			return v1._versionParts.Count == v2._versionParts.Count && Compare(v1, v2) == 0;
 		}
 
 		public static bool operator !=(ClsVersionNumber v1, ClsVersionNumber v2)

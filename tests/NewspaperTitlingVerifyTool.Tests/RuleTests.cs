@@ -26,8 +26,10 @@ namespace NewspaperTitlingVerifyTool.Tests
 		}
 
 		[Fact]
-		public void VersionNumbers_ThrowWhenThePartCountsDifferOrASideIsNull()
+		public void VersionNumbers_ThrowWhenThePartCountsDifferOrASideIsNullButAreNeverEqual()
 		{
+			Assert.False(new ClsVersionNumber("1.2") == new ClsVersionNumber("1.2.0"));
+			Assert.DoesNotContain(new ClsVersionNumber("1.2.0"), new HashSet<ClsVersionNumber> { new ClsVersionNumber("1.2") });
 			Assert.Throws<ArgumentException>(() => new ClsVersionNumber("1.2") < new ClsVersionNumber("1.2.0"));
 			Assert.Throws<ArgumentException>(() => ClsVersionNumber.Compare(new ClsVersionNumber("1.2"), null));
 			Assert.Throws<FormatException>(() => new ClsVersionNumber("1..2"));
