@@ -57,6 +57,11 @@ namespace NewspaperTitlingVerifyTool
 			{
 				if (login.ShowDialog() == DialogResult.OK)
 				{
+					if (login.Url.Length == 0)
+					{
+						MessageBox.Show("Enter the service URL.");
+						continue;
+					}
 					SaveLoginData(login);
 					// The two mode flags sent to the service are opposites, one for titling and
 					// one for verify, chosen from the dialog.
@@ -94,6 +99,7 @@ namespace NewspaperTitlingVerifyTool
 					OkToShowTheDialog = false;
 				}
 			}
+			login.Dispose();
 			return retVal;
 		}
 
@@ -104,8 +110,8 @@ namespace NewspaperTitlingVerifyTool
 			VerifyMode = theDlg.VerifyMode;
 			EarliestFirst = theDlg.EarliestFirst;
 			Url = theDlg.Url;
-			// A trailing slash is added so the service path joins correctly. An empty Url would
-			// throw at this index.
+			// A trailing slash is added so the service path joins correctly. Login asks again for
+			// an empty Url, which would throw at this index.
 			if (Url[Url.Length-1] != '/')
 			{
 				Url += "/";

@@ -14,9 +14,11 @@ namespace NewspaperTitlingVerifyTool.Tests
 	public class JobTests
 	{
 		[Fact]
-		public void Job1_LoginAsksAgainAfterAWrongPasswordAndRemembersItsValues()
+		public void Job1_LoginAsksAgainAfterAnEmptyUrlOrAWrongPasswordAndRemembersItsValues()
 		{
-			new Ui().Login("anna", "wrong", url: Ui.Url.TrimEnd('/'))
+			new Ui().Login("anna", Ui.Password, url: "")
+				.Message("Enter the service URL.")
+				.Login("anna", "wrong", url: Ui.Url.TrimEnd('/'))
 				.Message("Error logging in. Try again.")
 				.On("FrmLogin", f =>
 				{
