@@ -34,13 +34,13 @@ namespace NewspaperTitlingVerifyTool
 		
 		/// <summary>
 		/// Hook handles are static and set only once, so a second instance reuses the first hooks.
-		/// The delegates are kept in fields so the garbage collector does not free them while
-		/// native code still holds them.
+		/// The delegates are kept in static fields, like the handles, so the garbage collector does
+		/// not free them while native code still holds them.
 		/// </summary>
 		private static int hHookMouse;
-		private HookProc MouseHookProcedure;
+		private static HookProc MouseHookProcedure;
 		private static int hHookKey;
-		private HookProc KeyHookProcedure;
+		private static HookProc KeyHookProcedure;
 
 		private int m_deadmanInterval;
 		private int m_deadmanSeconds;
