@@ -119,7 +119,12 @@ namespace NewspaperTitlingVerifyTool
 						int x1 = Math.Min(_ads[_adIndex].AdX1, _pageBitmap.Width);
 						int y1 = Math.Min(_ads[_adIndex].AdY1, _pageBitmap.Height);
 						Rectangle r = new Rectangle(_ads[_adIndex].AdX0, _ads[_adIndex].AdY0, x1 - _ads[_adIndex].AdX0, y1 - _ads[_adIndex].AdY0);
+						Bitmap old_bitmap = AdBitmap;
 						AdBitmap = _pageBitmap.Clone(r, PixelFormat.Undefined);
+						if(old_bitmap != null)
+						{
+							old_bitmap.Dispose();
+						}
 					}
 					catch (Exception ex)
 					{
@@ -217,8 +222,8 @@ namespace NewspaperTitlingVerifyTool
 
 		/// <summary>
 		/// Asks the server for the page after _lastPageId and rebuilds the ad list from table 1.
-		/// When table 1 has no rows, _adInUse and _adIndex keep their earlier values, yet the page
-		/// still counts as found.
+		/// When table 1 has no rows, _adInUse and _adIndex keep their earlier values and the page
+		/// does not count as found.
 		/// </summary>
 		private bool GetNextPage()
 		{
@@ -260,7 +265,6 @@ namespace NewspaperTitlingVerifyTool
 						_spotSessionId = (int)ds.Tables[0].Rows[0]["spotSessionID"];
 						MarketId = (int)ds.Tables[0].Rows[0]["market_id"];
 						_pageMode = EPageMode.Processing;
-						pageFound = true;
 
 						_ads = new List<SAdInfo>();
 						Modified = false;
@@ -309,6 +313,7 @@ namespace NewspaperTitlingVerifyTool
 								}
 								_adIndex = 0;
 								_adInUse = true;
+								pageFound = true;
 								SpotId = _ads[0].SpotId;
 								TitleId = _ads[0].TitleId;
 								AdVerified = _ads[0].Verified;
