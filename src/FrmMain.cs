@@ -178,7 +178,7 @@ namespace NewspaperTitlingVerifyTool
         {
             try
             {
-                var about = new FrmAboutBox();
+                using (var about = new FrmAboutBox())
                 {
                     about.ShowDialog();
                 }
@@ -321,6 +321,7 @@ namespace NewspaperTitlingVerifyTool
                         }
                     }
                 }
+                find.Dispose();
             }
             catch (Exception err)
             {
